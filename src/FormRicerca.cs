@@ -78,12 +78,11 @@ namespace Metodi_Evolution
             List<Trovato> trovati = new List<Trovato>();
             int[] indici = new int[3];
             Enumera(algoritmo, indici, 0, 0, trovati);
-            trovati.Sort((a, b) => a.Coperti != b.Coperti ? b.Coperti.CompareTo(a.Coperti) : b.Nuovi.CompareTo(a.Nuovi));
 
             _statistica = new StatisticaAlgoritmo();
             listViewRisultati.BeginUpdate();
             listViewRisultati.Items.Clear();
-            foreach (Trovato t in trovati.Take(MassimoRighe))
+            foreach (Trovato t in trovati.OrderByDescending(t => t.Coperti).ThenByDescending(t => t.Nuovi).Take(MassimoRighe))
             {
                 Algoritmo a = NuovoAlgoritmo();
                 Imposta(a, 0, t.P1);

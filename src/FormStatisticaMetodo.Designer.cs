@@ -51,7 +51,7 @@ namespace Metodi_Evolution
             this.textBoxTesto.ReadOnly = true;
             this.textBoxTesto.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.textBoxTesto.Size = new System.Drawing.Size(600, 600);
-            this.textBoxTesto.TabIndex = 0;
+            this.textBoxTesto.TabIndex = 4;
             this.textBoxTesto.WordWrap = false;
             // 
             // labelCasi
@@ -108,7 +108,7 @@ namespace Metodi_Evolution
             this.groupBox1.Location = new System.Drawing.Point(624, 240);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(270, 260);
-            this.groupBox1.TabIndex = 3;
+            this.groupBox1.TabIndex = 0;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = " Puntata per sorte ";
             // 
@@ -227,7 +227,7 @@ namespace Metodi_Evolution
             this.buttonChiudi.Location = new System.Drawing.Point(789, 580);
             this.buttonChiudi.Name = "buttonChiudi";
             this.buttonChiudi.Size = new System.Drawing.Size(105, 32);
-            this.buttonChiudi.TabIndex = 4;
+            this.buttonChiudi.TabIndex = 3;
             this.buttonChiudi.Text = "Chiudi";
             this.buttonChiudi.UseVisualStyleBackColor = true;
             this.buttonChiudi.Click += new System.EventHandler(this.buttonChiudi_Click);
