@@ -59,6 +59,7 @@ namespace Metodi_Evolution
             // checkedListBoxRuoteSpie
             // 
             this.checkedListBoxRuoteSpie.CheckOnClick = true;
+            this.checkedListBoxRuoteSpie.ColumnWidth = 95;
             this.checkedListBoxRuoteSpie.FormattingEnabled = true;
             this.checkedListBoxRuoteSpie.Location = new System.Drawing.Point(10, 22);
             this.checkedListBoxRuoteSpie.MultiColumn = true;

@@ -43,6 +43,13 @@ namespace Metodi_Evolution.Tests
             return lista.Items.Cast<ListViewItem>().Single(i => i.Text == testo);
         }
 
+        private static ListView CercaNumeriFissi(FormRicerca ricerca)
+        {
+            Campo<ComboBox>(ricerca, "comboBoxTipoAlgoritmo").SelectedIndex = 0;
+            Clic(ricerca, "buttonCerca_Click");
+            return Campo<ListView>(ricerca, "listViewRisultati");
+        }
+
         [Fact]
         public void AvvioApreLaFinestraConLArchivio()
         {
@@ -114,24 +121,24 @@ namespace Metodi_Evolution.Tests
         public void RicercaAmbateAggiungeLeFormuleScelte()
         {
             Metodo metodo = NuovoMetodo();
+            metodo.Elementi[TipoCombinazione.Ambata].Add(Fisso(7, Data(1)));
             FormMetodi form = Finestra(metodo);
             ConDialogo<FormRicerca>(() => Clic(form, "ButtonAmbata_Click", Campo<Button>(form, "ButtonAmbata")), d =>
             {
-                Campo<ComboBox>(d, "comboBoxTipoAlgoritmo").SelectedIndex = 0;
-                Clic(d, "buttonCerca_Click");
-                ListView risultati = Campo<ListView>(d, "listViewRisultati");
+                ListView risultati = CercaNumeriFissi(d);
                 // Casi: estrazioni 10, 6 e 1; l'1 esce a Bari nei due colpi dopo la 1 e dopo la 6,
-                // il 7 solo dopo la 1. 21 numeri escono a Bari dopo almeno un caso.
+                // il 7 solo dopo la 1, già coperta dall'ambata che c'è. 21 numeri escono a Bari dopo
+                // almeno un caso.
                 Assert.Equal(21, risultati.Items.Count);
                 Assert.Equal("Fisso: 1  -> BA", risultati.Items[0].Text);
-                Assert.Equal(new[] { "66%", "2" }, new[] { risultati.Items[0].SubItems[1].Text, risultati.Items[0].SubItems[2].Text });
-                Assert.Equal("33%", Riga(risultati, "Fisso: 7  -> BA").SubItems[1].Text);
+                Assert.Equal(new[] { "66%", "1" }, new[] { risultati.Items[0].SubItems[1].Text, risultati.Items[0].SubItems[2].Text });
+                Assert.Equal(new[] { "33%", "0" }, new[] { Riga(risultati, "Fisso: 7  -> BA").SubItems[1].Text, Riga(risultati, "Fisso: 7  -> BA").SubItems[2].Text });
                 risultati.Items[0].Checked = true;
                 Clic(d, "buttonOk_Click");
             });
-            ElementoMetodo elemento = Assert.Single(metodo.Elementi[TipoCombinazione.Ambata]);
+            ElementoMetodo elemento = metodo.Elementi[TipoCombinazione.Ambata][1];
             Assert.Equal(new[] { Data(6), Data(1) }, elemento.algoritmo.IndiciCoperti);
-            Assert.Equal("66%", Campo<ListView>(form, "listViewElementi_1").Items[0].SubItems[1].Text);
+            Assert.Equal("66%", Campo<ListView>(form, "listViewElementi_1").Items[1].SubItems[1].Text);
             Label copertura = Campo<Label>(form, "labelPercCopLista_1");
             Assert.Equal("66%", copertura.Text);
             Assert.Equal(Color.Yellow, copertura.BackColor);
@@ -146,9 +153,7 @@ namespace Metodi_Evolution.Tests
             FormMetodi form = Finestra(metodo);
             ConDialogo<FormRicerca>(() => Clic(form, "ButtonAmbata_Click", Campo<Button>(form, "buttonAmbo")), d =>
             {
-                Campo<ComboBox>(d, "comboBoxTipoAlgoritmo").SelectedIndex = 0;
-                Clic(d, "buttonCerca_Click");
-                ListView risultati = Campo<ListView>(d, "listViewRisultati");
+                ListView risultati = CercaNumeriFissi(d);
                 // L'1 esce con 2, 30, 31, 32 nella 3 e con 2, 45, 46, 47 nella 8; il fisso 1 è già
                 // preso dall'ambata e diventa 2.
                 Assert.Equal(8, risultati.Items.Count);
