@@ -21,7 +21,6 @@ namespace Metodi_Evolution
         List<string> _listaSelezionata;
         HashSet<DateTime> _nuoveEstrazioni;
         List<Algoritmo> _algoritmiSelezionati = new List<Algoritmo>();
-        StatisticaAlgoritmo _statistica = new StatisticaAlgoritmo();
         List<Caso> _casi;
         List<TipoRuota> _posti;
 
@@ -79,7 +78,6 @@ namespace Metodi_Evolution
             int[] indici = new int[3];
             Enumera(algoritmo, indici, 0, 0, trovati);
 
-            _statistica = new StatisticaAlgoritmo();
             listViewRisultati.BeginUpdate();
             listViewRisultati.Items.Clear();
             foreach (Trovato t in trovati.OrderByDescending(t => t.Coperti).ThenByDescending(t => t.Nuovi).Take(MassimoRighe))
@@ -89,17 +87,12 @@ namespace Metodi_Evolution
                 Imposta(a, 1, t.P2);
                 Imposta(a, 2, t.P3);
                 a.Fisso1 = t.Fisso;
-                StatisticaChiave chiave = new StatisticaChiave();
                 int nuovi;
-                Valuta(a, chiave, out nuovi);
-                chiave.frequenza = (ushort)chiave.presenze.Count;
-                chiave.ruote = a.Ruote;
-                a.IndiciCoperti = chiave.presenze;
-                _statistica.datiChiavi[a.Descrizione] = chiave;
+                Valuta(a, a.IndiciCoperti, out nuovi);
 
                 ListViewItem item = new ListViewItem(a.Descrizione);
                 item.SubItems.Add(a.Copertura(_metodo.CasiGioco).ToString() + "%");
-                item.SubItems.Add(chiave.nuovePresenze.Count.ToString());
+                item.SubItems.Add(nuovi.ToString());
                 item.Tag = a;
                 listViewRisultati.Items.Add(item);
             }
@@ -210,7 +203,8 @@ namespace Metodi_Evolution
                 }
                 return;
             }
-            for (int fisso = UsaFisso(a.Tipo) ? 1 : 0; fisso <= (UsaFisso(a.Tipo) ? 90 : 0); fisso++)
+            int ultimoFisso = UsaFisso(a.Tipo) ? 90 : 0;
+            for (int fisso = Math.Min(1, ultimoFisso); fisso <= ultimoFisso; fisso++)
             {
                 a.Fisso1 = fisso;
                 Trovato t = new Trovato { P1 = indici[0], P2 = indici[1], P3 = indici[2], Fisso = fisso };
@@ -242,10 +236,10 @@ namespace Metodi_Evolution
 
         /// <summary>
         /// Conta i casi coperti: quelli in cui, aggiunto il numero della formula come fa Giocata, una
-        /// giocata di partenza vince; nuovi conta quelli non già coperti dalla stessa sorte. Se chiave
-        /// non è null ne raccoglie le date e gli indici dei casi nuovi.
+        /// giocata di partenza vince; nuovi conta quelli non già coperti dalla stessa sorte. Se date
+        /// non è null vi aggiunge le date dei casi coperti.
         /// </summary>
-        private int Valuta(Algoritmo a, StatisticaChiave chiave, out int nuovi)
+        private int Valuta(Algoritmo a, List<DateTime> date, out int nuovi)
         {
             int coperti = 0;
             nuovi = 0;
@@ -254,16 +248,11 @@ namespace Metodi_Evolution
                 int valore = a.OttieniNumeri(caso.Estrazione.IndiceAssoluto).Valori[0];
                 if (!caso.Scommesse.Any(s => s.Vincenti.Contains(s.Giocata.GetNext(valore, s.Numeri))))
                     continue;
-                bool nuovo = !_nuoveEstrazioni.Contains(caso.Estrazione.Data);
                 coperti++;
-                if (nuovo)
+                if (!_nuoveEstrazioni.Contains(caso.Estrazione.Data))
                     nuovi++;
-                if (chiave != null)
-                {
-                    chiave.presenze.Add(caso.Estrazione.Data);
-                    if (nuovo)
-                        chiave.nuovePresenze.Add(caso.Estrazione.IndiceAssoluto);
-                }
+                if (date != null)
+                    date.Add(caso.Estrazione.Data);
             }
             return coperti;
         }
