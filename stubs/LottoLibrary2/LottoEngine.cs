@@ -73,13 +73,9 @@ namespace LottoLibrary2
                     EstrazioneRuota er = e.OttieniEstrazioneRuota(ruota);
                     if (er == null)
                         continue;
-                    NumeriInPosizioni trovati = new NumeriInPosizioni();
-                    foreach (int numero in orm.numeriDaCercare.Valori.Distinct())
-                    {
-                        NumeriInPosizioni uno;
-                        if (er.ContieneNumeri(new Numeri(new List<int> { numero }), posizioni, out uno))
-                            trovati.Numeri.AggiungiNumero(numero);
-                    }
+                    // Interessano i numeri cercati trovati, anche quando non ci sono tutti.
+                    NumeriInPosizioni trovati;
+                    er.ContieneNumeri(new Numeri(orm.numeriDaCercare.Valori.Distinct().ToList()), posizioni, out trovati);
                     foreach (TipoCombinazione tc in orm.combinazioniDaCercare.Distinct())
                     {
                         if ((int)tc < 1 || trovati.Numeri.Valori.Count < (int)tc)
