@@ -636,24 +636,22 @@ namespace Metodi_Evolution
             sw.Close();
         }
         /// <summary>
-        /// Returns false when the version is not 2.0, but by then Erase and the new dictionary have
-        /// already cleared the elements. A failed load leaves the method empty, with the version
-        /// field overwritten.
+        /// Returns false when the version is not 2.0, before anything of the method is touched, so
+        /// a failed load leaves the method as it was.
         /// </summary>
         public bool Carica(string fileName)
         {
             bool retValue = true;
             StreamReader sr = new StreamReader(fileName);
-            Erase();
-            
-            // Replaces the dictionary Erase just filled, so only the types present in the file get
-            // keys. Code that indexes the types directly, such as ContieneElementi or
-            // CalcolaStato, throws on a type the file lacks.
-            _elementi=new Dictionary<TipoCombinazione,List<ElementoMetodo>>();
-            
-            _version= sr.ReadLine();
-            if (_version.Equals("2.0"))
+            if (sr.ReadLine().Equals("2.0"))
             {
+                Erase();
+            
+                // Replaces the dictionary Erase just filled, so only the types present in the file get
+                // keys. Code that indexes the types directly, such as ContieneElementi or
+                // CalcolaStato, throws on a type the file lacks.
+                _elementi=new Dictionary<TipoCombinazione,List<ElementoMetodo>>();
+            
                 _nomeMetodo = sr.ReadLine();
                 _parametriMetodo.Carica(sr);
                 // Counts are parsed as Int16, so values above 32767 throw an OverflowException.

@@ -236,8 +236,11 @@ namespace Metodi_Evolution.Tests
             Assert.Equal("Prova", caricato.NomeMetodo);
             Assert.Equal(new[] { TipoRuota.Bari }, caricato.ParametriMetodo.RuoteGiocoImpostate.ToArray());
 
+            // Un file di altra versione non tocca il metodo: elementi, nome, parametri e versione restano.
             File.WriteAllText(copia, "1.0" + Environment.NewLine + "Vecchio" + Environment.NewLine);
-            Assert.False(new Metodo().Carica(copia));
+            Assert.False(caricato.Carica(copia));
+            caricato.Salva(copia);
+            Assert.Equal(File.ReadAllText(file), File.ReadAllText(copia));
         }
 
         [Fact]
