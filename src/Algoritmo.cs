@@ -367,8 +367,9 @@ namespace Metodi_Evolution
       foreach (DateTime date in _indiciCoperti)
         data = data + date.ToShortDateString() + ";";
 
-      //Togli l'ultimo ;
-      data = data.Substring(0, data.Length - 1);
+      //Togli l'ultimo ; (una formula senza date coperte scrive una riga vuota)
+      if (data.Length > 0)
+        data = data.Substring(0, data.Length - 1);
 
       sw.WriteLine(data);
       sw.WriteLine(_estrArretrata);
@@ -400,11 +401,11 @@ namespace Metodi_Evolution
 
       string indiciLetti = sr.ReadLine();
       _indiciCoperti.Clear();
-      string[] date = indiciLetti.Split(';');
+      string[] date = indiciLetti.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
       foreach (string data in date)
       {
-        // Every piece between semicolons must parse as a date. An empty line gives one empty
-        // piece, which throws FormatException.
+        // Every piece between semicolons must parse as a date. An empty line, written for a
+        // formula with no covered dates, gives no pieces.
         DateTime d = Convert.ToDateTime(data);
         _indiciCoperti.Add(d);
       }

@@ -282,6 +282,7 @@ namespace Metodi_Evolution
                     lista.Add(elem);
                 }
             }
+            dialog.Dispose();
 
             MetodoToForm();
         }

@@ -109,6 +109,7 @@ namespace Metodi_Evolution
             radioButtonSpia.Checked = true;
             FormConfigSpia fConfig = new FormConfigSpia(_paraMetodo);
             fConfig.ShowDialog();
+            fConfig.Dispose();
         }
 
         private void buttonAbort_Click(object sender, EventArgs e)

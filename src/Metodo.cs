@@ -369,14 +369,15 @@ namespace Metodi_Evolution
                     orm.combinazioniDaCercare.Add(tc);
                 HashSet<int> lunghetta;
                 _lunghette.TryGetValue(e.IndiceAssoluto, out lunghetta);
+                // The lunghetta is null for a trigger when no bet was built, as with no ambata
+                // elements: that trigger gets no lunghetta outcome.
+                if (lunghetta == null)
+                    continue;
                 orm.indiceEstrazioneRiferimento = e.IndiceAssoluto;
                 orm.indiceEstrazioneIniziale = orm.indiceEstrazioneRiferimento+1;
                 orm.indiceEstrazioneFinale = Math.Min(orm.indiceEstrazioneIniziale + _parametriMetodo.Colpi - 1, _parametriMetodo.IdxEstrazioneEnd);
-                // Uses the wheels of the first ambata bet only. With no ambata elements, indexing
-                // [0] throws.
-                orm.ruoteRicerca.AddRange(giocate.Items[TipoCombinazione.Ambata][0].ambata.algoritmo.Ruote);
-                // The lunghetta is null for a trigger when no bet was built, and AddRange then
-                // throws.
+                // Searches the play wheels, the union of every ambata element's wheels.
+                orm.ruoteRicerca.AddRange(ruoteGiocoConsolidate);
                 orm.numeriDaCercare.Valori.AddRange(lunghetta.ToList());
                 orm.mesiConsentiti = null;
                 orm.indiceMensiliConsentiti = null;
@@ -642,38 +643,38 @@ namespace Metodi_Evolution
         public bool Carica(string fileName)
         {
             bool retValue = true;
-            StreamReader sr = new StreamReader(fileName);
-            if (sr.ReadLine().Equals("2.0"))
+            using (StreamReader sr = new StreamReader(fileName))
             {
-                Erase();
-            
-                // Replaces the dictionary Erase just filled, so only the types present in the file get
-                // keys. Code that indexes the types directly, such as ContieneElementi or
-                // CalcolaStato, throws on a type the file lacks.
-                _elementi=new Dictionary<TipoCombinazione,List<ElementoMetodo>>();
-            
-                _nomeMetodo = sr.ReadLine();
-                _parametriMetodo.Carica(sr);
-                // Counts are parsed as Int16, so values above 32767 throw an OverflowException.
-                int countElem = Convert.ToInt16(sr.ReadLine());
-                for (int i = 1; i <= countElem; i++)
+                if (sr.ReadLine().Equals("2.0"))
                 {
-                    TipoCombinazione tc=(TipoCombinazione)Convert.ToInt16(sr.ReadLine());
-                    int countCombinazioni = Convert.ToInt16(sr.ReadLine());
-                    List<ElementoMetodo> list = new List<ElementoMetodo>();
-                    for (int j = 1; j <= countCombinazioni; j++)
+                    Erase();
+            
+                    // Replaces the dictionary Erase just filled, so only the types present in the file get
+                    // keys. Code that indexes the types directly, such as ContieneElementi or
+                    // CalcolaStato, throws on a type the file lacks.
+                    _elementi=new Dictionary<TipoCombinazione,List<ElementoMetodo>>();
+            
+                    _nomeMetodo = sr.ReadLine();
+                    _parametriMetodo.Carica(sr);
+                    // Counts are parsed as Int16, so values above 32767 throw an OverflowException.
+                    int countElem = Convert.ToInt16(sr.ReadLine());
+                    for (int i = 1; i <= countElem; i++)
                     {
-                        ElementoMetodo em = new ElementoMetodo();
-                        em.Carica(sr);
-                        list.Add(em);
+                        TipoCombinazione tc=(TipoCombinazione)Convert.ToInt16(sr.ReadLine());
+                        int countCombinazioni = Convert.ToInt16(sr.ReadLine());
+                        List<ElementoMetodo> list = new List<ElementoMetodo>();
+                        for (int j = 1; j <= countCombinazioni; j++)
+                        {
+                            ElementoMetodo em = new ElementoMetodo();
+                            em.Carica(sr);
+                            list.Add(em);
+                        }
+                        _elementi.Add(tc, list);
                     }
-                    _elementi.Add(tc, list);
                 }
+                else
+                    retValue = false;
             }
-            else
-                retValue = false;
-
-            sr.Close();
             return retValue;
         }
 

@@ -213,6 +213,19 @@ namespace Metodi_Evolution.Tests
             Assert.Equal(new[] { 10 }, stat.estrazioniInGioco.Select(e => e.IndiceAssoluto));
             Assert.Equal(new[] { 6 }, stat.estrazioniPerdenti.Select(e => e.IndiceAssoluto));
             Assert.Contains("Estrazione del " + Data(1).ToShortDateString(), stat.testoStatitica);
+
+            // Con un'ambata su Cagliari la lunghetta {1, 7} si cerca su Bari e Cagliari: Bari 2, 3 e 8, Cagliari 2 e 7.
+            ElementoMetodo cagliari = Fisso(1);
+            cagliari.algoritmo.Ruote[0] = TipoRuota.Cagliari;
+            metodo.Elementi[TipoCombinazione.Ambata].Add(cagliari);
+            metodo.CalcolaComportamento();
+            Assert.Equal(5, metodo.statisticaMetodo.ambateVinteLung);
+
+            // Senza elementi i casi restano, senza giocate né lunghetta.
+            metodo.Erase();
+            metodo.CalcolaComportamento();
+            Assert.Equal(new[] { 10, 6, 1 }, metodo.statisticaMetodo.estrazioniTotali.Select(e => e.IndiceAssoluto));
+            Assert.Empty(metodo.statisticaMetodo.estrazioniVincenti);
         }
 
         [Fact]
@@ -226,6 +239,10 @@ namespace Metodi_Evolution.Tests
             ambo.abbinatoAGUID.Add(ambata.guid);
             metodo.Elementi[TipoCombinazione.Ambata].Add(ambata);
             metodo.Elementi[TipoCombinazione.Ambo].Add(ambo);
+            // Una formula senza date coperte si salva con una riga vuota e si ricarica.
+            ElementoMetodo terno = Fisso(3);
+            terno.abbinatoAGUID.Add(ambo.guid);
+            metodo.Elementi[TipoCombinazione.Terno].Add(terno);
             string file = Path.GetTempFileName(), copia = Path.GetTempFileName();
             metodo.Salva(file);
 
@@ -234,6 +251,7 @@ namespace Metodi_Evolution.Tests
             caricato.Salva(copia);
             Assert.Equal(File.ReadAllText(file), File.ReadAllText(copia));
             Assert.Equal("Prova", caricato.NomeMetodo);
+            Assert.Empty(caricato.Elementi[TipoCombinazione.Terno][0].algoritmo.IndiciCoperti);
             Assert.Equal(new[] { TipoRuota.Bari }, caricato.ParametriMetodo.RuoteGiocoImpostate.ToArray());
 
             // Un file di altra versione non tocca il metodo: elementi, nome, parametri e versione restano.
