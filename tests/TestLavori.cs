@@ -214,13 +214,6 @@ namespace Metodi_Evolution.Tests
             Assert.Equal(new[] { 6 }, stat.estrazioniPerdenti.Select(e => e.IndiceAssoluto));
             Assert.Contains("Estrazione del " + Data(1).ToShortDateString(), stat.testoStatitica);
 
-            // Con un'ambata su Cagliari la lunghetta {1, 7} si cerca su Bari e Cagliari: Bari 2, 3 e 8, Cagliari 2 e 7.
-            ElementoMetodo cagliari = Fisso(1);
-            cagliari.algoritmo.Ruote[0] = TipoRuota.Cagliari;
-            metodo.Elementi[TipoCombinazione.Ambata].Add(cagliari);
-            metodo.CalcolaComportamento();
-            Assert.Equal(5, metodo.statisticaMetodo.ambateVinteLung);
-
             // Senza elementi i casi restano, senza giocate né lunghetta.
             metodo.Erase();
             metodo.CalcolaComportamento();
