@@ -45,10 +45,10 @@ namespace Metodi_Evolution
     public void Carica(StreamReader sr)
     {
       guid = sr.ReadLine();
-      int elementiAssocati = Convert.ToInt16(sr.ReadLine());
+      int elementiAssociati = Convert.ToInt16(sr.ReadLine());
 
       // E poi carica i singoli elementi
-      for (int elem = 1; elem <= elementiAssocati; elem++)
+      for (int elem = 1; elem <= elementiAssociati; elem++)
       {
         abbinatoAGUID.Add(sr.ReadLine());
       }

@@ -19,7 +19,7 @@ namespace Metodi_Evolution
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
             this.salvaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.cariacToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.caricaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
             this.azzeraToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
@@ -88,7 +88,7 @@ namespace Metodi_Evolution
             // 
             this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.salvaToolStripMenuItem,
-            this.cariacToolStripMenuItem,
+            this.caricaToolStripMenuItem,
             this.toolStripMenuItem1,
             this.azzeraToolStripMenuItem});
             this.toolStripDropDownButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripDropDownButton1.Image")));
@@ -104,12 +104,12 @@ namespace Metodi_Evolution
             this.salvaToolStripMenuItem.Text = "Salva";
             this.salvaToolStripMenuItem.Click += new System.EventHandler(this.salvaToolStripMenuItem_Click);
             // 
-            // cariacToolStripMenuItem
+            // caricaToolStripMenuItem
             // 
-            this.cariacToolStripMenuItem.Name = "cariacToolStripMenuItem";
-            this.cariacToolStripMenuItem.Size = new System.Drawing.Size(108, 22);
-            this.cariacToolStripMenuItem.Text = "Carica";
-            this.cariacToolStripMenuItem.Click += new System.EventHandler(this.cariacToolStripMenuItem_Click);
+            this.caricaToolStripMenuItem.Name = "caricaToolStripMenuItem";
+            this.caricaToolStripMenuItem.Size = new System.Drawing.Size(108, 22);
+            this.caricaToolStripMenuItem.Text = "Carica";
+            this.caricaToolStripMenuItem.Click += new System.EventHandler(this.caricaToolStripMenuItem_Click);
             // 
             // toolStripMenuItem1
             // 
@@ -640,7 +640,7 @@ namespace Metodi_Evolution
         private System.Windows.Forms.ListBox listBoxRuoteGiocoConsolidate;
         private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
         private System.Windows.Forms.ToolStripMenuItem salvaToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem cariacToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem caricaToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem azzeraToolStripMenuItem;
         private System.Windows.Forms.TextBox textBoxNomeMetodo;

@@ -166,14 +166,14 @@ namespace Metodi_Evolution
             // enum value. Add and delete buttons use the same scheme.
             TipoCombinazione tipoComb = (TipoCombinazione)LottoLibrary2.Utility.DecodificaTipoCombinazione(Convert.ToInt32(((Button)sender).Tag)); 
 
-            AggiungiiElemento(tipoComb);
+            AggiungiElemento(tipoComb);
         }
 
         /// <summary>
         /// Adds plays of one kind. Every kind after Ambata must be tied to at least one selected
         /// play of the previous kind.
         /// </summary>
-        private void AggiungiiElemento(TipoCombinazione tipoComb)
+        private void AggiungiElemento(TipoCombinazione tipoComb)
         {         
             List<String> listaSelezionata = new List<string>();
             // The list is cleared first, so the check below always recomputes the activating draws
@@ -392,7 +392,7 @@ namespace Metodi_Evolution
             }
         }
 
-        private void cariacToolStripMenuItem_Click(object sender, EventArgs e)
+        private void caricaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if( Statiche.openMethodDialog.ShowDialog() == DialogResult.OK )
             {

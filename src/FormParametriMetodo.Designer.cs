@@ -265,7 +265,7 @@ namespace Metodi_Evolution
             this.checkBoxRuoteTutte.TabIndex = 27;
             this.checkBoxRuoteTutte.Text = "Tutte";
             this.checkBoxRuoteTutte.UseVisualStyleBackColor = true;
-            this.checkBoxRuoteTutte.CheckedChanged += new System.EventHandler(this.checkBoxRuoteTuute_CheckedChanged);
+            this.checkBoxRuoteTutte.CheckedChanged += new System.EventHandler(this.checkBoxRuoteTutte_CheckedChanged);
             // 
             // checkBoxMesiTutti
             // 

@@ -133,7 +133,7 @@ namespace Metodi_Evolution
             checkedListBoxRuoteGioco.Enabled = comboBoxTipoRicercaRuoteGioco.SelectedIndex == 0;
         }
 
-        private void checkBoxRuoteTuute_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxRuoteTutte_CheckedChanged(object sender, EventArgs e)
         {
             for (int i = 1; i <= checkedListBoxRuoteGioco.Items.Count; i++)
                 checkedListBoxRuoteGioco.SetItemChecked(i - 1, this.checkBoxRuoteTutte.Checked);

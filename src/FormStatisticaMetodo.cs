@@ -18,7 +18,7 @@ namespace Metodi_Evolution
         private void MetodoToForm()
         {
             StatisticaMetodo stat = _metodo.statisticaMetodo;
-            textBoxTesto.Text = stat.testoStatitica;
+            textBoxTesto.Text = stat.testoStatistica;
             labelCasi.Text = "Casi totali: " + stat.estrazioniTotali.Count + Environment.NewLine +
                              "Vincenti: " + stat.estrazioniVincenti.Count + Environment.NewLine +
                              "In gioco: " + stat.estrazioniInGioco.Count + Environment.NewLine +

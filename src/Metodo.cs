@@ -389,21 +389,21 @@ namespace Metodi_Evolution
 
             //STATISTICA
             statisticaMetodo = new StatisticaMetodo();
-            statisticaMetodo.testoStatitica = "";
-            statisticaMetodo.testoStatitica += "CONDIZIONI" + Environment.NewLine;
-            statisticaMetodo.testoStatitica += "--------------------" + Environment.NewLine;
+            statisticaMetodo.testoStatistica = "";
+            statisticaMetodo.testoStatistica += "CONDIZIONI" + Environment.NewLine;
+            statisticaMetodo.testoStatistica += "--------------------" + Environment.NewLine;
             if (_parametriMetodo.EventoIndiceEstrazione)
-                statisticaMetodo.testoStatitica += "Indice mensile: " + _parametriMetodo.IndiceMensile.ToString() + Environment.NewLine;
+                statisticaMetodo.testoStatistica += "Indice mensile: " + _parametriMetodo.IndiceMensile.ToString() + Environment.NewLine;
             else
-                statisticaMetodo.testoStatitica += "Numeri spia: " + _parametriMetodo.Spie.Key + Environment.NewLine;
+                statisticaMetodo.testoStatistica += "Numeri spia: " + _parametriMetodo.Spie.Key + Environment.NewLine;
             string ruoteRicercaGioco = "";
             foreach (TipoRuota tr in ruoteGiocoConsolidate)
                 ruoteRicercaGioco += EnumUtils.GetShortDescription(tr) + ";";
-            statisticaMetodo.testoStatitica += "Ruote di gioco: " + ruoteRicercaGioco + Environment.NewLine;
-            statisticaMetodo.testoStatitica += "Colpi: " + _parametriMetodo.Colpi.ToString() + Environment.NewLine;
-            statisticaMetodo.testoStatitica += Environment.NewLine;
-            statisticaMetodo.testoStatitica += "ALGORITMI" + Environment.NewLine;
-            statisticaMetodo.testoStatitica += "--------------------" + Environment.NewLine;
+            statisticaMetodo.testoStatistica += "Ruote di gioco: " + ruoteRicercaGioco + Environment.NewLine;
+            statisticaMetodo.testoStatistica += "Colpi: " + _parametriMetodo.Colpi.ToString() + Environment.NewLine;
+            statisticaMetodo.testoStatistica += Environment.NewLine;
+            statisticaMetodo.testoStatistica += "ALGORITMI" + Environment.NewLine;
+            statisticaMetodo.testoStatistica += "--------------------" + Environment.NewLine;
 
             int i = 1;
             foreach (TipoCombinazione tc in Enum.GetValues(typeof(TipoCombinazione)))
@@ -414,22 +414,22 @@ namespace Metodi_Evolution
                 {
                     foreach (Giocata g in algoritmi)
                     {
-                        statisticaMetodo.testoStatitica += i.ToString() + ") " + g.Descrizione + Environment.NewLine;
+                        statisticaMetodo.testoStatistica += i.ToString() + ") " + g.Descrizione + Environment.NewLine;
                         i++;
                     }
                 }
             }
-            statisticaMetodo.testoStatitica += Environment.NewLine;
-            statisticaMetodo.testoStatitica += "ESITI" + Environment.NewLine;
-            statisticaMetodo.testoStatitica += "--------------------" + Environment.NewLine;
+            statisticaMetodo.testoStatistica += Environment.NewLine;
+            statisticaMetodo.testoStatistica += "ESITI" + Environment.NewLine;
+            statisticaMetodo.testoStatistica += "--------------------" + Environment.NewLine;
             // Every trigger lands in exactly one of three lists. It is winning if any bet hit,
             // still in play if its window reaches past the end index, and losing otherwise.
             foreach (Estrazione e in _estrazioniAttivatrici)
             {
-                bool therIsWinning = false;
+                bool thereIsWinning = false;
                 statisticaMetodo.estrazioniTotali.Add(e);
-                statisticaMetodo.testoStatitica += Environment.NewLine;
-                statisticaMetodo.testoStatitica += "Estrazione del " + e.Data.ToShortDateString() + Environment.NewLine;
+                statisticaMetodo.testoStatistica += Environment.NewLine;
+                statisticaMetodo.testoStatistica += "Estrazione del " + e.Data.ToShortDateString() + Environment.NewLine;
                 foreach (TipoCombinazione tc in Enum.GetValues(typeof(TipoCombinazione)))
                 {
                     List<Giocata> items = null;
@@ -439,7 +439,7 @@ namespace Metodi_Evolution
                         foreach (Giocata g in items)
                         {
                             AnalisiSortite asr = null;
-                            statisticaMetodo.testoStatitica += "            " + EnumUtils.GetDescription(tc) + "    --> " + g.OttieniNumeri(e).Key + Environment.NewLine;
+                            statisticaMetodo.testoStatistica += "            " + EnumUtils.GetDescription(tc) + "    --> " + g.OttieniNumeri(e).Key + Environment.NewLine;
                             g.analisiSortite.TryGetValue(e, out asr);
                             if (asr != null)
                             {
@@ -449,8 +449,8 @@ namespace Metodi_Evolution
                                     foreach (Sortita s in kv.Value)
                                     {
                                         anySortita = true;
-                                        therIsWinning = true;
-                                        statisticaMetodo.testoStatitica += "                  " + s.Estrazione.Data.ToShortDateString() + " " + EnumUtils.GetShortDescription(s.EstrazioneRuota.TipoRuota) + " al colpo nr. " + s.Colpi.ToString() + Environment.NewLine;
+                                        thereIsWinning = true;
+                                        statisticaMetodo.testoStatistica += "                  " + s.Estrazione.Data.ToShortDateString() + " " + EnumUtils.GetShortDescription(s.EstrazioneRuota.TipoRuota) + " al colpo nr. " + s.Colpi.ToString() + Environment.NewLine;
                                         // Counts every hit, including several hits per bet and per
                                         // trigger. GetEarned relies on these totals.
                                         switch (s.TipoCombinazione)
@@ -475,13 +475,13 @@ namespace Metodi_Evolution
                                 }
                                 if (!anySortita)
                                 {
-                                    statisticaMetodo.testoStatitica += "                  Nessun esito" + Environment.NewLine;
+                                    statisticaMetodo.testoStatistica += "                  Nessun esito" + Environment.NewLine;
                                 }
                             }
                         }
                     }
                 }
-                if (therIsWinning)
+                if (thereIsWinning)
                 {
                     statisticaMetodo.estrazioniVincenti.Add(e);
                 }
@@ -498,14 +498,14 @@ namespace Metodi_Evolution
 
 
             //ESITI LUNGHETTA
-            statisticaMetodo.testoStatitica += Environment.NewLine;
-            statisticaMetodo.testoStatitica += "ESITI IN LUNGHETTA" + Environment.NewLine;
-            statisticaMetodo.testoStatitica += "--------------------" + Environment.NewLine;
+            statisticaMetodo.testoStatistica += Environment.NewLine;
+            statisticaMetodo.testoStatistica += "ESITI IN LUNGHETTA" + Environment.NewLine;
+            statisticaMetodo.testoStatistica += "--------------------" + Environment.NewLine;
             foreach (Estrazione e in _estrazioniAttivatrici)
             {
 
-                statisticaMetodo.testoStatitica += Environment.NewLine;
-                statisticaMetodo.testoStatitica += "Estrazione del " + e.Data.ToShortDateString() + Environment.NewLine;
+                statisticaMetodo.testoStatistica += Environment.NewLine;
+                statisticaMetodo.testoStatistica += "Estrazione del " + e.Data.ToShortDateString() + Environment.NewLine;
 
                 HashSet<int> lunghetta;
                 _lunghette.TryGetValue(e.IndiceAssoluto, out lunghetta);
@@ -514,9 +514,9 @@ namespace Metodi_Evolution
                 _analisiSortiteLunghetta.TryGetValue(e.IndiceAssoluto, out asr);
 
                 if (lunghetta != null)
-                    statisticaMetodo.testoStatitica += "   Lunghetta: "+new Numeri(lunghetta.ToList()).Key + Environment.NewLine ;
+                    statisticaMetodo.testoStatistica += "   Lunghetta: "+new Numeri(lunghetta.ToList()).Key + Environment.NewLine ;
                 else
-                    statisticaMetodo.testoStatitica += "   Lunghetta: "  + Environment.NewLine;
+                    statisticaMetodo.testoStatistica += "   Lunghetta: "  + Environment.NewLine;
 
 
                 if (asr != null)
@@ -527,7 +527,7 @@ namespace Metodi_Evolution
                         foreach (Sortita s in kv.Value)
                         {
                             anySortita = true;
-                            statisticaMetodo.testoStatitica += "            " + s.Estrazione.Data.ToShortDateString() + " " + EnumUtils.GetShortDescription(s.EstrazioneRuota.TipoRuota) + " " + EnumUtils.GetDescription(s.TipoCombinazione) + " " + s.NumeriInPosizioni.Numeri.Key + " al colpo nr. " + s.Colpi.ToString() + Environment.NewLine;
+                            statisticaMetodo.testoStatistica += "            " + s.Estrazione.Data.ToShortDateString() + " " + EnumUtils.GetShortDescription(s.EstrazioneRuota.TipoRuota) + " " + EnumUtils.GetDescription(s.TipoCombinazione) + " " + s.NumeriInPosizioni.Numeri.Key + " al colpo nr. " + s.Colpi.ToString() + Environment.NewLine;
                             switch(s.TipoCombinazione)
                             {
                                 case TipoCombinazione.Ambata:
@@ -550,7 +550,7 @@ namespace Metodi_Evolution
                     }
                     if (!anySortita)
                     {
-                        statisticaMetodo.testoStatitica += "            Nessun esito" + Environment.NewLine;
+                        statisticaMetodo.testoStatistica += "            Nessun esito" + Environment.NewLine;
                     }
 
                 }

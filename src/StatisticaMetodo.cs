@@ -9,7 +9,7 @@ namespace Metodi_Evolution
   /// </summary>
   public class StatisticaMetodo
   {
-    public string testoStatitica = "";
+    public string testoStatistica = "";
 
     public int ambate = 0;
     public int ambi = 0;

@@ -201,7 +201,7 @@ namespace Metodi_Evolution.Tests
             FormMetodi form = Finestra(metodo);
             ConDialogo<FormStatisticaMetodo>(() => Clic(form, "toolStripButton2_Click"), d =>
             {
-                Assert.Equal(metodo.statisticaMetodo.testoStatitica, Campo<TextBox>(d, "textBoxTesto").Text);
+                Assert.Equal(metodo.statisticaMetodo.testoStatistica, Campo<TextBox>(d, "textBoxTesto").Text);
                 Assert.Equal("Casi totali: 3" + Environment.NewLine + "Vincenti: 1" + Environment.NewLine + "In gioco: 1" + Environment.NewLine + "Perdenti: 1", Campo<Label>(d, "labelCasi").Text);
                 Campo<NumericUpDown>(d, "numericUpDownAmbata").Value = 2;
                 // Un'ambata vinta, una giocata, una ruota: 2 * 1 * 11.23.
@@ -212,7 +212,7 @@ namespace Metodi_Evolution.Tests
             Assert.Equal(new[] { 1 }, stat.estrazioniVincenti.Select(e => e.IndiceAssoluto));
             Assert.Equal(new[] { 10 }, stat.estrazioniInGioco.Select(e => e.IndiceAssoluto));
             Assert.Equal(new[] { 6 }, stat.estrazioniPerdenti.Select(e => e.IndiceAssoluto));
-            Assert.Contains("Estrazione del " + Data(1).ToShortDateString(), stat.testoStatitica);
+            Assert.Contains("Estrazione del " + Data(1).ToShortDateString(), stat.testoStatistica);
 
             // Senza elementi i casi restano, senza giocate né lunghetta.
             metodo.Erase();
