@@ -25,7 +25,7 @@ namespace Metodi_Evolution
     private int _numeroCalcolato;
     private TipoTrasformazione _tipoTrasformazione = TipoTrasformazione.Nessuna;
     private List<TipoRuota> _ruote = new List<TipoRuota>();
-    private List<DateTime> _indiciCoperti = new List<DateTime>();  // Per ogni data che ha prodotto un evento contiene l'indice della relativa estrazione
+    private List<DateTime> _dateCoperte = new List<DateTime>();  // Le date delle estrazioni attivatrici in cui la formula ha prodotto un evento
     private int _estrArretrata = 0;     // Se un numero gioca da qualche estrazione indica quante estrazioni deve tornare indietro per recuperare le estrazioni da valutare
 
     // Proprietà
@@ -124,7 +124,7 @@ namespace Metodi_Evolution
     public int Fisso2 { get => _fisso2; set => _fisso2 = value; }
     public int PosizioneCalcolo3 { get => _posizioneCalcolo3; set => _posizioneCalcolo3 = value; }
     public TipoRuota RuotaCalcolo3 { get => _ruotaCalcolo3; set => _ruotaCalcolo3 = value; }
-    public List<DateTime> IndiciCoperti { get => _indiciCoperti; set => _indiciCoperti = value; }
+    public List<DateTime> DateCoperte { get => _dateCoperte; set => _dateCoperte = value; }
 
     public TipoTrasformazione Trasformazione { get => _tipoTrasformazione; set => _tipoTrasformazione = value; }
     public int EstrArretrata { get => _estrArretrata; set => _estrArretrata = value; }
@@ -136,7 +136,7 @@ namespace Metodi_Evolution
     /// </summary>
     public decimal Copertura(int casiTotali)
     {
-      decimal numDecimal = _indiciCoperti.Count * 100 / casiTotali;
+      decimal numDecimal = _dateCoperte.Count * 100 / casiTotali;
 
       return numDecimal;
     }
@@ -161,7 +161,7 @@ namespace Metodi_Evolution
       copia.PosizioneCalcolo3 = _posizioneCalcolo3;
       copia.RuotaCalcolo3 = _ruotaCalcolo3;
       copia.NumeroCalcolato = _numeroCalcolato;
-      copia.IndiciCoperti.AddRange(_indiciCoperti);
+      copia.DateCoperte.AddRange(_dateCoperte);
       copia.Trasformazione = _tipoTrasformazione;
       copia.EstrArretrata = _estrArretrata;
 
@@ -189,7 +189,7 @@ namespace Metodi_Evolution
       _numeroCalcolato = algoritmo.NumeroCalcolato;
       _posizioneCalcolo3 = algoritmo.PosizioneCalcolo3;
       _ruotaCalcolo3 = algoritmo.RuotaCalcolo3;
-      _indiciCoperti.AddRange(algoritmo.IndiciCoperti);
+      _dateCoperte.AddRange(algoritmo.DateCoperte);
       _tipoTrasformazione = algoritmo.Trasformazione;
       _estrArretrata = algoritmo.EstrArretrata;
     }
@@ -364,7 +364,7 @@ namespace Metodi_Evolution
       string data = "";
       // ToShortDateString follows the current culture, as does Convert.ToDateTime in Carica. A
       // file reads back correctly only under the same date format.
-      foreach (DateTime date in _indiciCoperti)
+      foreach (DateTime date in _dateCoperte)
         data = data + date.ToShortDateString() + ";";
 
       //Togli l'ultimo ; (una formula senza date coperte scrive una riga vuota)
@@ -399,15 +399,15 @@ namespace Metodi_Evolution
       _ruotaCalcolo2 = (TipoRuota)Convert.ToInt16(sr.ReadLine());
       _ruotaCalcolo3 = (TipoRuota)Convert.ToInt16(sr.ReadLine());
 
-      string indiciLetti = sr.ReadLine();
-      _indiciCoperti.Clear();
-      string[] date = indiciLetti.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+      string dateLette = sr.ReadLine();
+      _dateCoperte.Clear();
+      string[] date = dateLette.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
       foreach (string data in date)
       {
         // Every piece between semicolons must parse as a date. An empty line, written for a
         // formula with no covered dates, gives no pieces.
         DateTime d = Convert.ToDateTime(data);
-        _indiciCoperti.Add(d);
+        _dateCoperte.Add(d);
       }
 
       _estrArretrata = Convert.ToInt16(sr.ReadLine());

@@ -193,7 +193,7 @@ namespace Metodi_Evolution
                     {
                         // Unione di tutti gli eventi
                         foreach (ListViewItem lvi in this.listViewElementi_1.Items)
-                            nuoveEstrazioni.UnionWith( ((ElementoMetodo)lvi.Tag).algoritmo.IndiciCoperti );
+                            nuoveEstrazioni.UnionWith( ((ElementoMetodo)lvi.Tag).algoritmo.DateCoperte );
 
                         break;
                     }
@@ -204,7 +204,7 @@ namespace Metodi_Evolution
                     {
                         // Unione di tutti gli eventi
                         foreach (ListViewItem lvi in this.listViewElementi_2.Items)
-                            nuoveEstrazioni.UnionWith( ((ElementoMetodo)lvi.Tag).algoritmo.IndiciCoperti );
+                            nuoveEstrazioni.UnionWith( ((ElementoMetodo)lvi.Tag).algoritmo.DateCoperte );
 
                         // Salvo i GUID degli elementi selezionati
                         foreach ( ListViewItem lvi in this.listViewElementi_1.SelectedItems )
@@ -217,7 +217,7 @@ namespace Metodi_Evolution
                     {
                         // Unione di tutti gli eventi
                         foreach (ListViewItem lvi in this.listViewElementi_3.Items)
-                            nuoveEstrazioni.UnionWith(((ElementoMetodo)lvi.Tag).algoritmo.IndiciCoperti);
+                            nuoveEstrazioni.UnionWith(((ElementoMetodo)lvi.Tag).algoritmo.DateCoperte);
 
                         // Salvo i GUID degli elementi selezionati
                         foreach (ListViewItem lvi in this.listViewElementi_2.SelectedItems)
@@ -230,7 +230,7 @@ namespace Metodi_Evolution
                     {
                         // Unione di tutti gli eventi
                         foreach (ListViewItem lvi in this.listViewElementi_4.Items)
-                            nuoveEstrazioni.UnionWith( ((ElementoMetodo)lvi.Tag).algoritmo.IndiciCoperti );
+                            nuoveEstrazioni.UnionWith( ((ElementoMetodo)lvi.Tag).algoritmo.DateCoperte );
 
                         // Salvo i GUID degli elementi selezionati
                         foreach (ListViewItem lvi in this.listViewElementi_3.SelectedItems)
@@ -243,7 +243,7 @@ namespace Metodi_Evolution
                     {
                         // Unione di tutti gli eventi
                         foreach (ListViewItem lvi in this.listViewElementi_5.Items)
-                            nuoveEstrazioni.UnionWith( ((ElementoMetodo)lvi.Tag).algoritmo.IndiciCoperti);
+                            nuoveEstrazioni.UnionWith( ((ElementoMetodo)lvi.Tag).algoritmo.DateCoperte);
 
                         // Salvo i GUID degli elementi selezionati
                         foreach (ListViewItem lvi in this.listViewElementi_4.SelectedItems)

@@ -88,7 +88,7 @@ namespace Metodi_Evolution
                 Imposta(a, 2, t.P3);
                 a.Fisso1 = t.Fisso;
                 int nuovi;
-                Valuta(a, a.IndiciCoperti, out nuovi);
+                Valuta(a, a.DateCoperte, out nuovi);
 
                 ListViewItem item = new ListViewItem(a.Descrizione);
                 item.SubItems.Add(a.Copertura(_metodo.CasiGioco).ToString() + "%");

@@ -568,9 +568,9 @@ namespace Metodi_Evolution
             {
                 foreach (ElementoMetodo em in elementi)
                 {
-                    // IndiciCoperti is checked against the draw date, and the break counts each
+                    // DateCoperte is checked against the draw date, and the break counts each
                     // draw once even when several elements cover it.
-                    if (em.algoritmo.IndiciCoperti.Contains(e.Data))
+                    if (em.algoritmo.DateCoperte.Contains(e.Data))
                     {
                         totCopertura++;
                         break;

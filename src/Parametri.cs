@@ -297,18 +297,18 @@ namespace Metodi_Evolution
             _spie   = new Numeri(sr.ReadLine());
 
             _ruoteSpie.Clear();
-            int ruoteNum = Convert.ToInt16(sr.ReadLine());
-            for (int ruota = 1; ruota <= ruoteNum; ruota++)
+            int quanti = Convert.ToInt16(sr.ReadLine());
+            for (int i = 1; i <= quanti; i++)
             {
                 // The enum cast does no range check, so an unknown stored value becomes an
                 // undefined TipoRuota rather than an error.
-                TipoRuota conta = (TipoRuota)Convert.ToInt16(sr.ReadLine());
-                _ruoteSpie.Add(conta);
+                TipoRuota ruota = (TipoRuota)Convert.ToInt16(sr.ReadLine());
+                _ruoteSpie.Add(ruota);
             }
 
             _posizioniSpie.Clear();
-            ruoteNum = Convert.ToInt16(sr.ReadLine());
-            for (int ruota = 1; ruota <= ruoteNum; ruota++)
+            quanti = Convert.ToInt16(sr.ReadLine());
+            for (int i = 1; i <= quanti; i++)
             {
                 Posizione pos = (Posizione)Convert.ToInt16(sr.ReadLine());
                 _posizioniSpie.Add(pos);
@@ -319,16 +319,16 @@ namespace Metodi_Evolution
 
 
             _ruoteGiocoImpostate.Clear();
-            ruoteNum = Convert.ToInt16(sr.ReadLine());
-            for (int ruota = 1; ruota <= ruoteNum; ruota++)
+            quanti = Convert.ToInt16(sr.ReadLine());
+            for (int i = 1; i <= quanti; i++)
             {
-                TipoRuota conta = (TipoRuota)Convert.ToInt16(sr.ReadLine());
-                _ruoteGiocoImpostate.Add(conta);
+                TipoRuota ruota = (TipoRuota)Convert.ToInt16(sr.ReadLine());
+                _ruoteGiocoImpostate.Add(ruota);
             }
 
             _mesiCiclica.Clear();
-            ruoteNum = Convert.ToInt16(sr.ReadLine());
-            for (int ruota = 1; ruota <= ruoteNum; ruota++)
+            quanti = Convert.ToInt16(sr.ReadLine());
+            for (int i = 1; i <= quanti; i++)
             {
                 int mese = Convert.ToInt16(sr.ReadLine());
                 _mesiCiclica.Add(mese);

@@ -24,7 +24,7 @@ namespace Metodi_Evolution.Tests
             elemento.algoritmo.Tipo = TipoAlgoritmo.NumeroFisso;
             elemento.algoritmo.Fisso1 = numero;
             elemento.algoritmo.Ruote.Add(TipoRuota.Bari);
-            elemento.algoritmo.IndiciCoperti.AddRange(coperti);
+            elemento.algoritmo.DateCoperte.AddRange(coperti);
             return elemento;
         }
 
@@ -137,7 +137,7 @@ namespace Metodi_Evolution.Tests
                 Clic(d, "buttonOk_Click");
             });
             ElementoMetodo elemento = metodo.Elementi[TipoCombinazione.Ambata][1];
-            Assert.Equal(new[] { Data(6), Data(1) }, elemento.algoritmo.IndiciCoperti);
+            Assert.Equal(new[] { Data(6), Data(1) }, elemento.algoritmo.DateCoperte);
             Assert.Equal("66%", Campo<ListView>(form, "listViewElementi_1").Items[1].SubItems[1].Text);
             Label copertura = Campo<Label>(form, "labelPercCopLista_1");
             Assert.Equal("66%", copertura.Text);
@@ -166,7 +166,7 @@ namespace Metodi_Evolution.Tests
             ElementoMetodo ambo = Assert.Single(metodo.Elementi[TipoCombinazione.Ambo]);
             Assert.Equal(new[] { ambata.guid }, ambo.abbinatoAGUID);
             metodo.CalcolaComportamento();
-            Assert.Equal(ambo.algoritmo.IndiciCoperti.Count, metodo.statisticaMetodo.ambi);
+            Assert.Equal(ambo.algoritmo.DateCoperte.Count, metodo.statisticaMetodo.ambi);
         }
 
         [Fact]
@@ -244,7 +244,7 @@ namespace Metodi_Evolution.Tests
             caricato.Salva(copia);
             Assert.Equal(File.ReadAllText(file), File.ReadAllText(copia));
             Assert.Equal("Prova", caricato.NomeMetodo);
-            Assert.Empty(caricato.Elementi[TipoCombinazione.Terno][0].algoritmo.IndiciCoperti);
+            Assert.Empty(caricato.Elementi[TipoCombinazione.Terno][0].algoritmo.DateCoperte);
             Assert.Equal(new[] { TipoRuota.Bari }, caricato.ParametriMetodo.RuoteGiocoImpostate.ToArray());
 
             // Un file di altra versione non tocca il metodo: elementi, nome, parametri e versione restano.

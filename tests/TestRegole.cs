@@ -140,8 +140,8 @@ namespace Metodi_Evolution.Tests
             Metodo metodo = NuovoMetodo();
             metodo.CalcolaEstrazioniAttivatrici();
             ElementoMetodo e1 = new ElementoMetodo(), e2 = new ElementoMetodo();
-            e1.algoritmo.IndiciCoperti.AddRange(new[] { Data(1), Data(6) });
-            e2.algoritmo.IndiciCoperti.AddRange(new[] { Data(6), Data(9) });
+            e1.algoritmo.DateCoperte.AddRange(new[] { Data(1), Data(6) });
+            e2.algoritmo.DateCoperte.AddRange(new[] { Data(6), Data(9) });
 
             Assert.Equal(66, metodo.CalcolaCopertura(new List<ElementoMetodo> { e1, e2 }));
             Assert.Equal(33, metodo.CalcolaCopertura(new List<ElementoMetodo> { e2 }));
