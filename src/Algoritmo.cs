@@ -136,9 +136,7 @@ namespace Metodi_Evolution
     /// </summary>
     public decimal Copertura(int casiTotali)
     {
-      decimal numDecimal = _dateCoperte.Count * 100 / casiTotali;
-
-      return numDecimal;
+      return _dateCoperte.Count * 100 / casiTotali;
     }
 
     /// <summary>

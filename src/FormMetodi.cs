@@ -79,10 +79,10 @@ namespace Metodi_Evolution
             // The method's state is recomputed before any coverage value below is read.
             _metodo.CalcolaStato();
 
-            foreach (TipoCombinazione tipoCombinazione in (TipoCombinazione[])Enum.GetValues(typeof(TipoCombinazione)))
+            foreach (TipoCombinazione tipoCombinazione in Enum.GetValues(typeof(TipoCombinazione)))
             {
-                // The enum value -1 has no list view or label, so it is skipped.
-                if ((int)tipoCombinazione == -1)
+                // Nessuna has no list view or label, so it is skipped.
+                if (tipoCombinazione == TipoCombinazione.Nessuna)
                     continue;
 
                 List<ElementoMetodo> lista;
@@ -164,7 +164,7 @@ namespace Metodi_Evolution
         {        
             // The button's Tag holds the kind number as text, "1" to "5", and is decoded into the
             // enum value. Add and delete buttons use the same scheme.
-            TipoCombinazione tipoComb = (TipoCombinazione)LottoLibrary2.Utility.DecodificaTipoCombinazione(Convert.ToInt32(((Button)sender).Tag)); 
+            TipoCombinazione tipoComb = LottoLibrary2.Utility.DecodificaTipoCombinazione(Convert.ToInt32(((Button)sender).Tag)); 
 
             AggiungiElemento(tipoComb);
         }
@@ -293,9 +293,7 @@ namespace Metodi_Evolution
         /// </summary>
         private void CalcolaDipendenze(List<string> listaSelezionata)
         {
-            List<ElementoMetodo> listaModificata = new List<ElementoMetodo>();
-
-            foreach (TipoCombinazione tipoComb in (TipoCombinazione[])Enum.GetValues(typeof(TipoCombinazione)))
+            foreach (TipoCombinazione tipoComb in Enum.GetValues(typeof(TipoCombinazione)))
             {
                 if (tipoComb == TipoCombinazione.Ambata)
                     continue;
@@ -350,7 +348,7 @@ namespace Metodi_Evolution
         
         private void buttonCancellaElemento_Click(object sender, EventArgs e)
         {
-            TipoCombinazione tipoComb = (TipoCombinazione)LottoLibrary2.Utility.DecodificaTipoCombinazione(Convert.ToInt32(((Button)sender).Tag)); 
+            TipoCombinazione tipoComb = LottoLibrary2.Utility.DecodificaTipoCombinazione(Convert.ToInt32(((Button)sender).Tag)); 
 
             CancellaElemento(tipoComb);
         }

@@ -130,7 +130,7 @@ namespace Metodi_Evolution
                 // The count runs across all wheels and all spy numbers together. For example, with
                 // MinPresSpia 2, one spy on Bari plus one on Napoli is enough.
                 int cnt = 0;
-                NumeriInPosizioni numeriInPos = new NumeriInPosizioni();
+                NumeriInPosizioni numeriInPos;
                 foreach (TipoRuota tr in _parametriMetodo.RuoteSpie)
                 {
                     foreach (int num in _parametriMetodo.Spie.Valori)
@@ -294,7 +294,7 @@ namespace Metodi_Evolution
         {
             CalcolaStato();
             CalcolaGiocate();
-            OggettoRicercaArchivio orm = new OggettoRicercaArchivio();
+            OggettoRicercaArchivio orm;
             LottoEngine le = new LottoEngine(Statiche.archivio);
 
             CalcolaEstrazioniAttivatrici();
